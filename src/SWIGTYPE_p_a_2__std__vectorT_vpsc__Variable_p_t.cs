@@ -1,0 +1,25 @@
+namespace Cola {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_a_2__std__vectorT_vpsc__Variable_p_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_a_2__std__vectorT_vpsc__Variable_p_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// Subclasses start with a zero handle, which getCPtr hands to native calls as a null pointer.
+  /// </summary>
+  protected SWIGTYPE_p_a_2__std__vectorT_vpsc__Variable_p_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_a_2__std__vectorT_vpsc__Variable_p_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,25 @@
+namespace Cola {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_p_unsigned_short {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// futureUse has no effect. A zero pointer is stored as is and passed on as null.
+  /// </summary>
+  internal SWIGTYPE_p_p_unsigned_short(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_p_unsigned_short() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_p_unsigned_short obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
