@@ -564,8 +564,12 @@ static std::string pointsText(const Polygon& poly) {
 }
 
 static void writeSVG(Router* r, const std::string& name) {
+  Polygon all;
+  for (Obstacle* o : r->m_obstacles) all.ps.insert(all.ps.end(), o->poly.ps.begin(), o->poly.ps.end());
+  Box b = boundingBox(all);
   std::ofstream out(name + ".svg");
-  out << "<svg xmlns=\"http://www.w3.org/2000/svg\">\n";
+  out << "<svg xmlns=\"http://www.w3.org/2000/svg\" viewBox=\"" << b.min.x - 10 << " " << b.min.y - 10 << " " << b.max.x - b.min.x + 20 << " "
+      << b.max.y - b.min.y + 20 << "\">\n";
   for (Obstacle* o : r->m_obstacles) {
     if (dynamic_cast<JunctionRef*>(o)) {
       const Point& p = o->poly.ps[0];

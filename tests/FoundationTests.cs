@@ -1,9 +1,22 @@
 namespace Cola.Tests {
 
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using Xunit;
 
 public class FoundationTests {
+  // Marshal.PrelinkAll does not report a missing entry point, so each method is linked alone.
+  [Fact]
+  public void EveryNativeEntryPointResolves() {
+    MethodInfo[] imports = new[] { typeof(adaptagramsPINVOKE) }.Concat(typeof(adaptagramsPINVOKE).GetNestedTypes(BindingFlags.NonPublic))
+      .SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Static))
+      .Where(m => m.Attributes.HasFlag(MethodAttributes.PinvokeImpl)).ToArray();
+    Assert.Equal(349, imports.Length);
+    foreach (MethodInfo m in imports) Marshal.Prelink(m);
+  }
+
   [Fact]
   public void DoubleArrayKeepsWhatIsSet() {
     SWIGTYPE_p_double a = adaptagrams.newDoubleArray(3);
