@@ -27,7 +27,6 @@ const unsigned kPhases = 2;
 const char* const kDefaultName = "router-diagram";
 
 struct Router;
-
 struct Obstacle;
 
 struct ShapeConnectionPin {
@@ -601,7 +600,11 @@ API void CSharp_Router_outputDiagram__SWIG_0(Router* r, const char* instanceName
   writeSVG(r, instanceName);
   writeText(r, instanceName);
 }
-API void CSharp_Router_outputDiagram__SWIG_1(Router* r) { CSharp_Router_outputDiagram__SWIG_0(r, kDefaultName); }
+API void CSharp_Router_outputDiagram__SWIG_1(Router* r) {
+  HAVE(r, )
+  writeSVG(r, kDefaultName);
+  writeText(r, kDefaultName);
+}
 
 API void CSharp_Router_printInfo(Router* r) {
   HAVE(r, )

@@ -17,6 +17,18 @@ public class FoundationTests {
     foreach (MethodInfo m in imports) Marshal.Prelink(m);
   }
 
+  // A disposed wrapper passes null. Where the wrapper does not check for a pending exception, that
+  // is harmless and must leave none behind for the next checked call.
+  [Fact]
+  public void NullWhereTheWrapperDoesNotCheckLeavesNoException() {
+    Router router = new Router(2);
+    router.Dispose();
+    router.outputDiagram();
+    router.moveShape(null, 1, 1);
+    Assert.False(router.processTransaction());
+    Assert.True(new Point().equals(new Point()));
+  }
+
   [Fact]
   public void DoubleArrayKeepsWhatIsSet() {
     SWIGTYPE_p_double a = adaptagrams.newDoubleArray(3);
