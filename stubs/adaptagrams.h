@@ -52,6 +52,8 @@ void raiseOutOfRange(const char* param);
 char* copyString(const std::string& s);
 
 Box boundingBox(const Polygon& poly);
+// The smallest rectangle holding both.
+Rectangle unite(const Rectangle& a, const Rectangle& b);
 bool inPolygon(const Polygon& poly, const Point& q);
 // Indices of the points on the convex hull, in order around it.
 Unsigneds convexHull(const std::vector<Point>& ps);

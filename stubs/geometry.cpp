@@ -274,12 +274,16 @@ API cbool CSharp_noRectangleOverlaps(RectanglePtrs* rs) {
   return 1;
 }
 
+Rectangle unite(const Rectangle& a, const Rectangle& b) {
+  return Rectangle{std::min(a.minX, b.minX), std::max(a.maxX, b.maxX), std::min(a.minY, b.minY), std::max(a.maxY, b.maxY)};
+}
+
 API Rectangle* CSharp_bounds(RectanglePtrs* rs) {
   NEED(rs, nullptr)
   Rectangle* b = new Rectangle{0, 0, 0, 0};
   for (size_t i = 0; i < rs->size(); ++i) {
     const Rectangle& r = *(*rs)[i];
-    *b = i == 0 ? r : Rectangle{std::min(b->minX, r.minX), std::max(b->maxX, r.maxX), std::min(b->minY, r.minY), std::max(b->maxY, r.maxY)};
+    *b = i == 0 ? r : unite(*b, r);
   }
   return b;
 }

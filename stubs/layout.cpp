@@ -3,7 +3,6 @@
 // variables and constraints can only come from C# as null.
 #include "adaptagrams.h"
 
-#include <algorithm>
 #include <cfloat>
 #include <cmath>
 #include <list>
@@ -212,7 +211,7 @@ struct Cluster {
     for (unsigned n : nodes) {
       if (n >= rs.size()) continue;
       const Rectangle& r = *rs[n];
-      bounds = first ? r : Rectangle{std::min(bounds.minX, r.minX), std::max(bounds.maxX, r.maxX), std::min(bounds.minY, r.minY), std::max(bounds.maxY, r.maxY)};
+      bounds = first ? r : unite(bounds, r);
       first = false;
     }
   }
