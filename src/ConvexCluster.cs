@@ -21,15 +21,15 @@ public class ConvexCluster : Cluster {
   }
 
   /// <summary>
-  /// Clears this wrapper's pointer before the base clears its own; the base deletes only while
-  /// swigCMemOwn is still set.
+  /// Deletes the native object through the base's upcast pointer while owning it, then clears this
+  /// wrapper's pointer before the base clears its own; the cleared swigCMemOwn stops a second delete.
   /// </summary>
   override public void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          adaptagramsPINVOKE.delete_Cluster(Cluster.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -149,8 +149,11 @@ public class LayoutTests {
     convex.hullCorners = convex.hullCorners;
     Assert.Throws<ArgumentNullException>(() => convex.computeBoundary(null));
     Assert.Throws<ArgumentNullException>(() => convex.hullRIDs = null);
-    Assert.Throws<MethodAccessException>(() => convex.Dispose());
     convex.Dispose();
+    convex.Dispose();
+    ((Action)(() => new ConvexCluster()))();
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
   }
 
   [Fact]
