@@ -260,13 +260,11 @@ API void CSharp_ConvexCluster_outputToSVG(ConvexCluster*, Opaque*) {}
 API std::valarray<unsigned>* CSharp_ConvexCluster_hullRIDs_get(ConvexCluster* c) { NEED(c, nullptr) return &c->hullRIDs; }
 API void CSharp_ConvexCluster_hullRIDs_set(ConvexCluster* c, std::valarray<unsigned>* v) {
   NEED(c, ) NEED(v, )
-  c->hullRIDs.resize(v->size());
   c->hullRIDs = *v;
 }
 API std::valarray<unsigned char>* CSharp_ConvexCluster_hullCorners_get(ConvexCluster* c) { NEED(c, nullptr) return &c->hullCorners; }
 API void CSharp_ConvexCluster_hullCorners_set(ConvexCluster* c, std::valarray<unsigned char>* v) {
   NEED(c, ) NEED(v, )
-  c->hullCorners.resize(v->size());
   c->hullCorners = *v;
 }
 

@@ -169,9 +169,7 @@ API double CSharp_Router_routingParameter(Router* r, int parameter) {
 API void CSharp_Router_setRoutingPenalty__SWIG_0(Router* r, int penType, double penVal) {
   CSharp_Router_setRoutingParameter__SWIG_0(r, penType, penVal);
 }
-API void CSharp_Router_setRoutingPenalty__SWIG_1(Router* r, int penType) {
-  CSharp_Router_setRoutingParameter__SWIG_0(r, penType, chooseSensibleParamValue);
-}
+API void CSharp_Router_setRoutingPenalty__SWIG_1(Router* r, int penType) { CSharp_Router_setRoutingParameter__SWIG_1(r, penType); }
 API void CSharp_Router_setRoutingOption(Router* r, int option, cbool value) {
   if (r && option >= 0 && option < kOptions) r->options[option] = value;
 }
@@ -479,7 +477,7 @@ API ShapeConnectionPin* CSharp_new_ShapeConnectionPin__SWIG_2(JunctionRef* junct
   return addPin(junction, classId, 0.5, 0.5, 1, 0, visDirs);
 }
 API ShapeConnectionPin* CSharp_new_ShapeConnectionPin__SWIG_3(JunctionRef* junction, unsigned classId) {
-  return addPin(junction, classId, 0.5, 0.5, 1, 0, 0);
+  return CSharp_new_ShapeConnectionPin__SWIG_2(junction, classId, 0);
 }
 
 API Point* CSharp_ShapeConnectionPin_position__SWIG_0(ShapeConnectionPin* pin, Polygon* newPoly) {
@@ -591,7 +589,7 @@ API void CSharp_Router_outputInstanceToSVG__SWIG_0(Router* r, const char* filena
 API void CSharp_Router_outputInstanceToSVG__SWIG_1(Router* r) { HAVE(r, ) writeSVG(r, kDefaultName); }
 // No line representations can come from C#, so lineReps adds nothing to the drawing.
 API void CSharp_Router_outputDiagramSVG__SWIG_0(Router* r, const char* instanceName, void*) { NEED(r, ) NEED(instanceName, ) writeSVG(r, instanceName); }
-API void CSharp_Router_outputDiagramSVG__SWIG_1(Router* r, const char* instanceName) { NEED(r, ) NEED(instanceName, ) writeSVG(r, instanceName); }
+API void CSharp_Router_outputDiagramSVG__SWIG_1(Router* r, const char* instanceName) { CSharp_Router_outputDiagramSVG__SWIG_0(r, instanceName, nullptr); }
 API void CSharp_Router_outputDiagramSVG__SWIG_2(Router* r) { HAVE(r, ) writeSVG(r, kDefaultName); }
 API void CSharp_Router_outputDiagramText__SWIG_0(Router* r, const char* instanceName) { NEED(r, ) NEED(instanceName, ) writeText(r, instanceName); }
 API void CSharp_Router_outputDiagramText__SWIG_1(Router* r) { HAVE(r, ) writeText(r, kDefaultName); }
