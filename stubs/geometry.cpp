@@ -31,13 +31,13 @@ char* copyString(const std::string& s) {
   return copy;
 }
 
-// 1. Double arrays.
+// Double arrays.
 API double* CSharp_newDoubleArray(int size) { return size < 0 ? nullptr : new double[size](); }
 API void CSharp_deleteDoubleArray(double* a) { delete[] a; }
 API double CSharp_doubleArrayGet(double* a, int i) { HAVE(a, 0) return a[i]; }
 API void CSharp_doubleArraySet(double* a, int i, double val) { HAVE(a, ) a[i] = val; }
 
-// 2. Constants: proportional attachment positions run from 0 (top, left) to 1 (bottom, right);
+// Constants: proportional attachment positions run from 0 (top, left) to 1 (bottom, right);
 // absolute offsets from ATTACH_POS_MIN_OFFSET, with ATTACH_POS_MAX_OFFSET meaning the far side.
 API double CSharp_ATTACH_POS_TOP_get() { return 0; }
 API double CSharp_ATTACH_POS_CENTRE_get() { return 0.5; }
@@ -67,13 +67,13 @@ API double CSharp_freeWeight_get() { return 0.0001; }
 API unsigned CSharp_DEFAULT_CONSTRAINT_PRIORITY_get() { return 30000; }
 API unsigned CSharp_PRIORITY_NONOVERLAP_get() { return 28000; }
 
-// 3. Dimensions and turns.
+// Dimensions and turns.
 API int CSharp_conjugate(int d) { return d == 0 ? 1 : d == 1 ? 0 : d; }
 API double CSharp_crossProduct(double x0, double y0, double x1, double y1, double x2, double y2) {
   return (x1 - x0) * (y2 - y0) - (x2 - x0) * (y1 - y0);
 }
 
-// 4. Point.
+// Point.
 API Point* CSharp_new_Point__SWIG_0() { return new Point(); }
 API Point* CSharp_new_Point__SWIG_1(double x, double y) {
   Point* p = new Point();
@@ -101,7 +101,7 @@ API cbool CSharp_Point_equals__SWIG_0(Point* self, Point* rhs, double epsilon) {
 }
 API cbool CSharp_Point_equals__SWIG_1(Point* self, Point* rhs) { return CSharp_Point_equals__SWIG_0(self, rhs, 0.0001); }
 
-// 5. Polygon.
+// Polygon.
 API Polygon* CSharp_new_Polygon(int n) {
   Polygon* poly = new Polygon();
   poly->ps.resize(std::max(n, 0));
@@ -201,7 +201,7 @@ API unsigned CSharp_Unsigneds_getitem(Unsigneds* v, int index) {
   return (*v)[index];
 }
 
-// 6. Overlap removal. Touching is not overlapping.
+// Overlap removal. Touching is not overlapping.
 static bool overlap(const Rectangle& a, const Rectangle& b) {
   return a.minX < b.maxX && b.minX < a.maxX && a.minY < b.maxY && b.minY < a.maxY;
 }
@@ -288,7 +288,7 @@ API Rectangle* CSharp_bounds(RectanglePtrs* rs) {
   return b;
 }
 
-// 7. Convex hull, by the monotone chain: the lower chain, then the upper one, dropping points
+// Convex hull, by the monotone chain: the lower chain, then the upper one, dropping points
 // that make no left turn, so interior, collinear and repeated points are left out.
 Unsigneds convexHull(const std::vector<Point>& ps) {
   Unsigneds order(ps.size()), hull;
@@ -322,7 +322,7 @@ API void CSharp_convex__SWIG_0(unsigned n, double* X, double* Y, Unsigneds* hull
   *hull = convexHull(ps);
 }
 
-// 21. Geometry helpers on points and polygons that C# cannot make: only null reaches them, so
+// Geometry helpers on points and polygons that C# cannot make: only null reaches them, so
 // each raises for the null it is given.
 struct Opaque;
 API double CSharp_euclideanDist(Opaque* a, Opaque* b) { NEED(a, 0) NEED(b, 0) return 0; }

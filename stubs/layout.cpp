@@ -9,7 +9,7 @@
 #include <sstream>
 #include <valarray>
 
-// 15. Plain records.
+// Plain records.
 struct DesiredPosition {
   unsigned id = 0;
   double x = 0, y = 0, weight = 0;
@@ -52,7 +52,7 @@ struct DeleteObject {};
 API DeleteObject* CSharp_new_delete_object() { return new DeleteObject(); }
 API void CSharp_delete_delete_object(DeleteObject* o) { delete o; }
 
-// 16. Node: with no solver variable, it has no desired or final position.
+// Node: with no solver variable, it has no desired or final position.
 struct Variable;
 struct Node {
   unsigned id;
@@ -76,7 +76,7 @@ API void CSharp_Node_setDesiredPos__SWIG_1(Node*, double) {}
 API double CSharp_Node_finalPos(Node*) { return NAN; }
 API double CSharp_Node_posOnLine(Node*, int, double) { return NAN; }
 
-// 17. Compound constraints.
+// Compound constraints.
 struct Opaque;
 struct CompoundConstraint {
   virtual ~CompoundConstraint() {}
@@ -158,7 +158,7 @@ API void CSharp_PageBoundaryConstraints_updatePosition(PageBoundaryConstraints* 
 API double CSharp_PageBoundaryConstraints_getActualLeftMargin(PageBoundaryConstraints* c, int dim) { HAVE(c, 0) return c->low[dim != 0]; }
 API double CSharp_PageBoundaryConstraints_getActualRightMargin(PageBoundaryConstraints* c, int dim) { HAVE(c, 0) return c->high[dim != 0]; }
 
-// 18. Convergence test: converged when the stress fell by less than the tolerance, relative to the
+// Convergence test: converged when the stress fell by less than the tolerance, relative to the
 // last stress, or when the iterations reach the maximum.
 typedef cbool (*ConvergenceCallback)(double, Opaque*, Opaque*);
 struct TestConvergence {
@@ -200,7 +200,7 @@ API unsigned CSharp_TestConvergence_maxiterations_get(TestConvergence* t) { HAVE
 API unsigned CSharp_TestConvergence_iterations_get(TestConvergence* t) { HAVE(t, 0) return t->iterations; }
 API void CSharp_TestConvergence_iterations_set(TestConvergence* t, unsigned v) { HAVE(t, ) t->iterations = v; }
 
-// 19. Clusters. A cluster's boundary comes from its member nodes' rectangles; a cluster made here
+// Clusters. A cluster's boundary comes from its member nodes' rectangles; a cluster made here
 // has no members.
 struct Cluster {
   std::vector<unsigned> nodes;
@@ -268,7 +268,7 @@ API void CSharp_ConvexCluster_hullCorners_set(ConvexCluster* c, std::valarray<un
   c->hullCorners = *v;
 }
 
-// 20. The topology addon interface's own defaults: no stress, no topology solver, nothing to do.
+// The topology addon interface's own defaults: no stress, no topology solver, nothing to do.
 struct TopologyAddonInterface {};
 API TopologyAddonInterface* CSharp_new_TopologyAddonInterface() { return new TopologyAddonInterface(); }
 API void CSharp_delete_TopologyAddonInterface(TopologyAddonInterface* t) { delete t; }
@@ -296,7 +296,7 @@ API double CSharp_TopologyAddonInterface_applyForcesAndConstraints(TopologyAddon
   return 0;
 }
 
-// 21. Solver-level helpers whose solver vectors, sets, edge lists and valarrays C# cannot make:
+// Solver-level helpers whose solver vectors, sets, edge lists and valarrays C# cannot make:
 // only null reaches them, so each raises for the null it is given.
 API void CSharp_generateXConstraints(RectanglePtrs* rs, Opaque* vars, Opaque* cs, cbool) { NEED(rs, ) NEED(vars, ) NEED(cs, ) }
 API void CSharp_generateYConstraints(RectanglePtrs* rs, Opaque* vars, Opaque* cs) { NEED(rs, ) NEED(vars, ) NEED(cs, ) }

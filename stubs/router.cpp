@@ -136,7 +136,7 @@ API void CSharp_Router_director_connect(Router* r, unsigned (*newObjectId)(), cb
   r->shouldContinueCallback = shouldContinue;
 }
 
-// 8. Settings.
+// Settings.
 #define FIELD(type, name) \
   API type CSharp_Router_##name##_get(Router* r) { HAVE(r, 0) return r->name; } \
   API void CSharp_Router_##name##_set(Router* r, type value) { HAVE(r, ) r->name = value; }
@@ -438,7 +438,7 @@ API ShapeRef* CSharp_Router_shapeContainingPoint(Router* r, Point* point) {
   return nullptr;
 }
 
-// 11. Connection pins. A pin's point is taken in the bounding box of its owner's polygon, or of the
+// Connection pins. A pin's point is taken in the bounding box of its owner's polygon, or of the
 // polygon given: proportional offsets are fractions of the width and height from the least corner,
 // absolute ones are distances from it.
 static Point pinOnBox(const ShapeConnectionPin& pin, const Box& b) {
@@ -552,7 +552,7 @@ API void CSharp_ShapeRef_transformConnectionPinPositions(ShapeRef* shape, int tr
   }
 }
 
-// 13. Output: the SVG draws each shape's polygon and each junction; the text lists every object
+// Output: the SVG draws each shape's polygon and each junction; the text lists every object
 // with its id and points.
 static std::string pointsText(const Polygon& poly) {
   std::ostringstream out;
@@ -611,7 +611,7 @@ API void CSharp_Router_printInfo(Router* r) {
   fflush(stdout);
 }
 
-// 14. The router's own members, which the stand-in keeps empty; getters point at them, setters copy.
+// The router's own members, which the stand-in keeps empty; getters point at them, setters copy.
 #define MEMBER(type, name, check) \
   API type* CSharp_Router_##name##_get(Router* r) { check(r, nullptr) return &r->name; } \
   API void CSharp_Router_##name##_set(Router* r, type* value) { check(r, ) check(value, ) r->name = *value; }
